@@ -2,12 +2,9 @@ using System;
 using System.Collections;
 using System.Web;
 using System.Xml;
-using Ramco.VW.ND.RF.ILBOCOM;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.Web.Controls.Format;
-using Ramco.VW.RT.Utilities;
 using System.Collections.Generic;
 
 using Plf.Ramco.WebCallout.Interface;
