@@ -110,7 +110,7 @@ namespace prtmodservinfo.Tests
 				IDictionary contextItems = args[i] as IDictionary;
 				if (contextItems != null)
 				{
-					Assert.Equal(1, contextItems.Count);
+					Assert.Equal("key", Assert.Single(contextItems.Keys));
 					Assert.Equal("value", contextItems["key"]);
 				}
 			}
