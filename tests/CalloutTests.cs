@@ -43,13 +43,8 @@ namespace prtmodservinfo.Tests
 		[InlineData(typeof(prtmodservinfoent), typeof(Hashtable))]
 		public void Stage_hooks_return_their_defaults_and_leave_their_arguments_as_they_came(Type callout, Type contextItems)
 		{
-			object hooks = Activator.CreateInstance(callout);
-			MethodInfo[] stageHooks = typeof(IIlboCallOut).GetMethods()
-				.Where(m => !m.Name.EndsWith("_ErrHdlr") && TakesHashtable(m) == (contextItems == typeof(Hashtable))).ToArray();
-
-			Assert.NotEmpty(stageHooks);
-			foreach (MethodInfo hook in stageHooks)
-				Assert.Equal(DefaultOf(hook.ReturnType), CallHook(hooks, hook));
+			CallEachHook(callout, typeof(IIlboCallOut).GetMethods()
+				.Where(m => !m.Name.EndsWith("_ErrHdlr") && TakesHashtable(m) == (contextItems == typeof(Hashtable))));
 		}
 
 		[Theory]
@@ -57,12 +52,7 @@ namespace prtmodservinfo.Tests
 		[InlineData(typeof(prtmodservinfoent))]
 		public void ErrHdlr_hooks_leave_the_host_exception_as_it_came(Type callout)
 		{
-			object hooks = Activator.CreateInstance(callout);
-			MethodInfo[] errorHooks = typeof(IIlboCallOut).GetMethods().Where(m => m.Name.EndsWith("_ErrHdlr")).ToArray();
-
-			Assert.NotEmpty(errorHooks);
-			foreach (MethodInfo hook in errorHooks)
-				Assert.Equal(DefaultOf(hook.ReturnType), CallHook(hooks, hook));
+			CallEachHook(callout, typeof(IIlboCallOut).GetMethods().Where(m => m.Name.EndsWith("_ErrHdlr")));
 		}
 
 		[Theory]
@@ -70,10 +60,16 @@ namespace prtmodservinfo.Tests
 		[InlineData(typeof(prtmodservinfoent))]
 		public void IContext_Begin_and_End_hooks_return_true(Type callout)
 		{
-			object hooks = Activator.CreateInstance(callout);
+			CallEachHook(callout, typeof(IContext).GetMethods());
+		}
 
-			foreach (MethodInfo hook in typeof(IContext).GetMethods())
-				Assert.Equal(true, CallHook(hooks, hook));
+		// Every hook returns the default of its return type: true, 1, "" or null.
+		private static void CallEachHook(Type callout, IEnumerable<MethodInfo> hooks)
+		{
+			object instance = Activator.CreateInstance(callout);
+			Assert.NotEmpty(hooks);
+			foreach (MethodInfo hook in hooks)
+				Assert.Equal(DefaultOf(hook.ReturnType), CallHook(instance, hook));
 		}
 
 		private static bool TakesHashtable(MethodInfo hook)
