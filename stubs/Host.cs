@@ -1,6 +1,7 @@
 // Stand-in for the host's screen interfaces (the host program is not to be had here), written from
 // the calls of the callout classes in src/. IILBO holds the members the host calls directly,
-// IContext the asynchronous Begin/End hooks. The other types are only passed along, so they are empty.
+// IContext the asynchronous Begin/End hooks, ISessionManager and IMessage what FillMessageObject
+// calls. The other types are only passed along, so they are empty.
 using System;
 using System.Collections.Generic;
 using System.Xml;
