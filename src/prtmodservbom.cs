@@ -39,7 +39,7 @@ namespace prtmodservinfo_
 				// Wrapping in a plain Exception keeps the original as InnerException, but callers
 				// can no longer catch by the original type. Every rethrow in this class follows
 				// this pattern.
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 			return vIControl;
 		}
@@ -54,7 +54,7 @@ namespace prtmodservinfo_
 			catch(Exception ex)
 			{
 				FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
-            	throw new Exception(ex.Message.ToString(),ex);
+            	throw new Exception(ex.Message,ex);
 			}
             return sReturn;
 		}
@@ -67,7 +67,7 @@ namespace prtmodservinfo_
 			catch(Exception ex)
 			{
 				FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
-          		throw new Exception(ex.Message.ToString(),ex);
+          		throw new Exception(ex.Message,ex);
 			}
 		}
 
@@ -84,7 +84,7 @@ namespace prtmodservinfo_
 				// of the wrapped one. The same holds in every catch that reads OuterXml.
 				FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		public IGlobalVariable GetVariable(string sVariable)
@@ -98,7 +98,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 			return vIGlobalVariable;
 		}
@@ -115,7 +115,7 @@ namespace prtmodservinfo_
 			{
                 FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		public long GetDataItemInstances(string sLinkID, string sDataItemName)
@@ -129,7 +129,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 
@@ -144,7 +144,7 @@ namespace prtmodservinfo_
             {
                 FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", ex.Message);
 
-                throw new Exception(ex.Message.ToString(), ex);
+                throw new Exception(ex.Message, ex);
             }
             return vReturnVal;
         }
@@ -160,7 +160,7 @@ namespace prtmodservinfo_
             {
                 FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", ex.Message);
 
-                throw new Exception(ex.Message.ToString(), ex);
+                throw new Exception(ex.Message, ex);
             }
             return vReturnVal;
         }
@@ -176,7 +176,7 @@ namespace prtmodservinfo_
             {
                 FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", ex.Message);
 
-                throw new Exception(ex.Message.ToString(), ex);
+                throw new Exception(ex.Message, ex);
             }
             return vReturnVal;
         }
@@ -194,7 +194,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 
@@ -207,7 +207,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 
@@ -220,7 +220,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		public string GetDisplayURL(string sTabName)
@@ -234,7 +234,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		public void SetContextValue(string sContextName, Object sContextValue)
@@ -248,7 +248,7 @@ namespace prtmodservinfo_
 				// other value into the text from its ToString().
 				FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		public Object GetContextValue(string sContextName)
@@ -263,7 +263,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 
@@ -284,7 +284,7 @@ namespace prtmodservinfo_
 			}
 	        catch (Exception ex)
 			{
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		public Boolean Constructor_Start(ref Hashtable htContextItems)
@@ -297,7 +297,7 @@ namespace prtmodservinfo_
 			}
 	        catch (Exception ex)
 			{
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -312,7 +312,7 @@ namespace prtmodservinfo_
 			}
 	        catch (Exception ex)
 			{
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		public Boolean Constructor_After_AddViewInfo(ref Hashtable htContextItems)
@@ -326,7 +326,7 @@ namespace prtmodservinfo_
 			}
 	        catch (Exception ex)
 			{
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -340,7 +340,7 @@ namespace prtmodservinfo_
 			}
 	        catch (Exception ex)
 			{
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		public Boolean Constructor_After_InitializeControls(ref Hashtable htContextItems)
@@ -353,7 +353,7 @@ namespace prtmodservinfo_
 			}
 	        catch (Exception ex)
 			{
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -367,7 +367,7 @@ namespace prtmodservinfo_
 			}
 	        catch (Exception ex)
 			{
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		public Boolean Constructor_End(ref Hashtable htContextItems)
@@ -380,7 +380,7 @@ namespace prtmodservinfo_
 			}
 	        catch (Exception ex)
 			{
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -393,7 +393,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : InitializeControls()", "ILBO0001", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -406,7 +406,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : InitializeControls()", "ILBO0001", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -419,7 +419,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : InitializeControls()", "ILBO0001", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -432,7 +432,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : InitializeControls()", "ILBO0001", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -449,7 +449,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : InitializeControls()", "ILBO0001", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -462,7 +462,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : InitializeControls()", "ILBO0001", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -475,7 +475,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : ResetControls()", "ILBO0002", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -488,7 +488,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : ResetControls()", "ILBO0002", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -501,7 +501,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : ResetControls()", "ILBO0002", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -514,7 +514,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : ResetControls()", "ILBO0002", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -527,7 +527,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : ResetControls()", "ILBO0002", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -540,7 +540,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : ResetControls()", "ILBO0002", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -553,7 +553,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : AddViewInfo()", "ILBO0003", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -566,7 +566,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : AddViewInfo()", "ILBO0003", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -579,7 +579,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : AddViewInfo()", "ILBO0003", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -592,7 +592,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : AddViewInfo()", "ILBO0003", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -605,7 +605,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : AddViewInfo()", "ILBO0003", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -618,7 +618,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : AddViewInfo()", "ILBO0003", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -631,7 +631,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : AddViewInfo()", "ILBO0003", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -644,7 +644,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : AddViewInfo()", "ILBO0003", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -662,7 +662,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 			return vIControl;
 		}
@@ -678,7 +678,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 			return vIControl;
 		}
@@ -694,7 +694,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 			return vIControl;
 		}
@@ -710,7 +710,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 			return vIControl;
 		}
@@ -726,7 +726,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 			return vIControl;
 		}
@@ -742,7 +742,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 			return vIControl;
 		}
@@ -762,7 +762,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 			return sReturn;
 		}
@@ -778,7 +778,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 			return sReturn;
 		}
@@ -794,7 +794,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 			return sReturn;
 		}
@@ -810,7 +810,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 			return sReturn;
 		}
@@ -826,7 +826,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 			return sReturn;
 		}
@@ -842,7 +842,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 			return sReturn;
 		}
@@ -858,7 +858,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -873,7 +873,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -888,7 +888,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -903,7 +903,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -918,7 +918,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -933,7 +933,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -946,7 +946,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -959,7 +959,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -972,7 +972,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -985,7 +985,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -1002,7 +1002,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex1.Message);
 				
-				throw new Exception(ex1.Message.ToString(),ex1);
+				throw new Exception(ex1.Message,ex1);
 			}
 		}
 		
@@ -1015,7 +1015,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex1.Message);
 				
-				throw new Exception(ex1.Message.ToString(),ex1);
+				throw new Exception(ex1.Message,ex1);
 			}
 		}
 		
@@ -1030,7 +1030,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 			return vIGlobalVariable;
 		}
@@ -1046,7 +1046,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 			return vIGlobalVariable;
 		}
@@ -1259,7 +1259,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		public void UpdateScreenData_Start(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Hashtable htContextItems)
@@ -1271,7 +1271,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -1284,7 +1284,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		public void UpdateScreenData_Inside_SelectCase_TabName(ref string  sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Hashtable htContextItems)
@@ -1296,7 +1296,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -1309,7 +1309,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		public void UpdateScreenData_End(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Hashtable htContextItems)
@@ -1321,7 +1321,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -1334,7 +1334,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message);
 				
-				throw new Exception(ex1.Message.ToString(),ex1);
+				throw new Exception(ex1.Message,ex1);
 			}
 		}
 		public void UpdateScreenData_ErrHdlr(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Hashtable htContextItems, ref Exception ex)
@@ -1346,7 +1346,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message);
 				
-				throw new Exception(ex1.Message.ToString(),ex1);
+				throw new Exception(ex1.Message,ex1);
 			}
 		}
 
@@ -1365,7 +1365,7 @@ namespace prtmodservinfo_
             {
                 FillMessageObject("prtmodservbom : PreProcess1()", "ILBO0011", ex.Message);
 
-                throw new Exception(ex.Message.ToString(), ex);
+                throw new Exception(ex.Message, ex);
             }
             return vReturnVal;
         }
@@ -1381,7 +1381,7 @@ namespace prtmodservinfo_
             {
                 FillMessageObject("prtmodservbom : PreProcess1()", "ILBO0011", ex.Message);
 
-                throw new Exception(ex.Message.ToString(), ex);
+                throw new Exception(ex.Message, ex);
             }
             return vReturnVal;
         }
@@ -1397,7 +1397,7 @@ namespace prtmodservinfo_
             {
                 FillMessageObject("prtmodservbom : PreProcess1()", "ILBO0011", ex.Message);
 
-                throw new Exception(ex.Message.ToString(), ex);
+                throw new Exception(ex.Message, ex);
             }
             return vReturnVal;
         }
@@ -1413,7 +1413,7 @@ namespace prtmodservinfo_
             {
                 FillMessageObject("prtmodservbom : PreProcess1()", "ILBO0011", ex.Message);
 
-                throw new Exception(ex.Message.ToString(), ex);
+                throw new Exception(ex.Message, ex);
             }
             return vReturnVal;
         }
@@ -1429,7 +1429,7 @@ namespace prtmodservinfo_
             {
                 FillMessageObject("prtmodservbom : PreProcess1()", "ILBO0011", ex1.Message);
 
-                throw new Exception(ex1.Message.ToString(), ex1);
+                throw new Exception(ex1.Message, ex1);
             }
             return vReturnVal;
         }
@@ -1445,7 +1445,7 @@ namespace prtmodservinfo_
             {
                 FillMessageObject("prtmodservbom : PreProcess1()", "ILBO0011", ex1.Message);
 
-                throw new Exception(ex1.Message.ToString(), ex1);
+                throw new Exception(ex1.Message, ex1);
             }
             return vReturnVal;
         }
@@ -1461,7 +1461,7 @@ namespace prtmodservinfo_
             {
                 FillMessageObject("prtmodservbom : PreProcess2()", "ILBO0012", ex.Message);
 
-                throw new Exception(ex.Message.ToString(), ex);
+                throw new Exception(ex.Message, ex);
             }
             return vReturnVal;
         }
@@ -1477,7 +1477,7 @@ namespace prtmodservinfo_
             {
                 FillMessageObject("prtmodservbom : PreProcess2()", "ILBO0012", ex.Message);
 
-                throw new Exception(ex.Message.ToString(), ex);
+                throw new Exception(ex.Message, ex);
             }
             return vReturnVal;
         }
@@ -1493,7 +1493,7 @@ namespace prtmodservinfo_
             {
                 FillMessageObject("prtmodservbom : PreProcess1()", "ILBO0011", ex.Message);
 
-                throw new Exception(ex.Message.ToString(), ex);
+                throw new Exception(ex.Message, ex);
             }
             return vReturnVal;
         }
@@ -1509,7 +1509,7 @@ namespace prtmodservinfo_
             {
                 FillMessageObject("prtmodservbom : PreProcess1()", "ILBO0011", ex.Message);
 
-                throw new Exception(ex.Message.ToString(), ex);
+                throw new Exception(ex.Message, ex);
             }
             return vReturnVal;
         }
@@ -1525,7 +1525,7 @@ namespace prtmodservinfo_
             {
                 FillMessageObject("prtmodservbom : PreProcess2()", "ILBO0012", ex.Message);
 
-                throw new Exception(ex.Message.ToString(), ex);
+                throw new Exception(ex.Message, ex);
             }
             return vReturnVal;
         }
@@ -1541,7 +1541,7 @@ namespace prtmodservinfo_
             {
                 FillMessageObject("prtmodservbom : PreProcess2()", "ILBO0012", ex.Message);
 
-                throw new Exception(ex.Message.ToString(), ex);
+                throw new Exception(ex.Message, ex);
             }
             return vReturnVal;
         }
@@ -1557,7 +1557,7 @@ namespace prtmodservinfo_
             {
                 FillMessageObject("prtmodservbom : PreProcess2()", "ILBO0012", ex1.Message);
 
-                throw new Exception(ex1.Message.ToString(), ex1);
+                throw new Exception(ex1.Message, ex1);
             }
             return vReturnVal;
         }
@@ -1573,7 +1573,7 @@ namespace prtmodservinfo_
             {
                 FillMessageObject("prtmodservbom : PreProcess2()", "ILBO0012", ex1.Message);
 
-                throw new Exception(ex1.Message.ToString(), ex1);
+                throw new Exception(ex1.Message, ex1);
             }
             return vReturnVal;
         }
@@ -1589,7 +1589,7 @@ namespace prtmodservinfo_
             {
                 FillMessageObject("prtmodservbom : PreProcess3()", "ILBO0013", ex.Message);
 
-                throw new Exception(ex.Message.ToString(), ex);
+                throw new Exception(ex.Message, ex);
             }
             return vReturnVal;
         }
@@ -1605,7 +1605,7 @@ namespace prtmodservinfo_
             {
                 FillMessageObject("prtmodservbom : PreProcess3()", "ILBO0013", ex.Message);
 
-                throw new Exception(ex.Message.ToString(), ex);
+                throw new Exception(ex.Message, ex);
             }
             return vReturnVal;
         }
@@ -1621,7 +1621,7 @@ namespace prtmodservinfo_
             {
                 FillMessageObject("prtmodservbom : PreProcess1()", "ILBO0011", ex.Message);
 
-                throw new Exception(ex.Message.ToString(), ex);
+                throw new Exception(ex.Message, ex);
             }
             return vReturnVal;
         }
@@ -1637,7 +1637,7 @@ namespace prtmodservinfo_
             {
                 FillMessageObject("prtmodservbom : PreProcess1()", "ILBO0011", ex.Message);
 
-                throw new Exception(ex.Message.ToString(), ex);
+                throw new Exception(ex.Message, ex);
             }
             return vReturnVal;
         }
@@ -1653,7 +1653,7 @@ namespace prtmodservinfo_
             {
                 FillMessageObject("prtmodservbom : PreProcess3()", "ILBO0013", ex.Message);
 
-                throw new Exception(ex.Message.ToString(), ex);
+                throw new Exception(ex.Message, ex);
             }
             return vReturnVal;
         }
@@ -1669,7 +1669,7 @@ namespace prtmodservinfo_
             {
                 FillMessageObject("prtmodservbom : PreProcess3()", "ILBO0013", ex.Message);
 
-                throw new Exception(ex.Message.ToString(), ex);
+                throw new Exception(ex.Message, ex);
             }
             return vReturnVal;
         }
@@ -1685,7 +1685,7 @@ namespace prtmodservinfo_
             {
                 FillMessageObject("prtmodservbom : PreProcess3()", "ILBO0013", ex1.Message);
 
-                throw new Exception(ex1.Message.ToString(), ex1);
+                throw new Exception(ex1.Message, ex1);
             }
             return vReturnVal;
         } 
@@ -1701,7 +1701,7 @@ namespace prtmodservinfo_
             {
                 FillMessageObject("prtmodservbom : PreProcess3()", "ILBO0013", ex1.Message);
 
-                throw new Exception(ex1.Message.ToString(), ex1);
+                throw new Exception(ex1.Message, ex1);
             }
             return vReturnVal;
         }
@@ -1719,7 +1719,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -1733,7 +1733,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -1747,7 +1747,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -1761,7 +1761,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -1775,7 +1775,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex1.Message);
 				
-				throw new Exception(ex1.Message.ToString(),ex1);
+				throw new Exception(ex1.Message,ex1);
 			}
 		}
 		
@@ -1789,7 +1789,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex1.Message);
 				
-				throw new Exception(ex1.Message.ToString(),ex1);
+				throw new Exception(ex1.Message,ex1);
 			}
 		}
 		
@@ -1802,7 +1802,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -1815,7 +1815,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -1828,7 +1828,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -1841,7 +1841,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -1854,7 +1854,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex1.Message);
 				
-				throw new Exception(ex1.Message.ToString(),ex1);
+				throw new Exception(ex1.Message,ex1);
 			}
 		}
 		
@@ -1867,7 +1867,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex1.Message);
 				
-				throw new Exception(ex1.Message.ToString(),ex1);
+				throw new Exception(ex1.Message,ex1);
 			}
 		}
 		
@@ -1880,7 +1880,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -1893,7 +1893,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -1906,7 +1906,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -1919,7 +1919,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -1932,7 +1932,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message);
 				
-				throw new Exception(ex1.Message.ToString(),ex1);
+				throw new Exception(ex1.Message,ex1);
 			}
 		}
 		
@@ -1945,7 +1945,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message);
 				
-				throw new Exception(ex1.Message.ToString(),ex1);
+				throw new Exception(ex1.Message,ex1);
 			}
 		}
 		
@@ -1963,7 +1963,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -1976,7 +1976,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -1989,7 +1989,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex1.Message);
 				
-				throw new Exception(ex1.Message.ToString(),ex1);
+				throw new Exception(ex1.Message,ex1);
 			}
 		}
 		
@@ -2004,7 +2004,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -2019,7 +2019,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -2034,7 +2034,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex1.Message);
 				
-				throw new Exception(ex1.Message.ToString(),ex1);
+				throw new Exception(ex1.Message,ex1);
 			}
 		}
 		
@@ -2053,7 +2053,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -2068,7 +2068,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex.Message);
 				
-				throw new Exception(ex.Message.ToString(),ex);
+				throw new Exception(ex.Message,ex);
 			}
 		}
 		
@@ -2083,7 +2083,7 @@ namespace prtmodservinfo_
 			{
 				FillMessageObject("prtmodservbom : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex1.Message);
 				
-				throw new Exception(ex1.Message.ToString(),ex1);
+				throw new Exception(ex1.Message,ex1);
 			}
 		}
 		#region "Writing to Session"
